@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelManager : MonoBehaviour
+{
+    public void LoadLevel(string name) => Application.LoadLevel(name);
+}

@@ -1,0 +1,3 @@
+#:include ../src/*.cs
+#:include ../stubs/*.cs
+new IAPManager { errorUI = new() }.AddChips(100000);
